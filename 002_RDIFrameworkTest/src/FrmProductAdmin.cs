@@ -6,6 +6,7 @@ namespace RDIFramework.Test
     using System.Windows.Forms;
     using RDIFramework.BizLogic;
     using RDIFramework.Controls;
+    using RDIFramework.Test.BLL;
     using RDIFramework.Utilities;
     using WIN = RDIFramework.WinForm.Utilities;
     using System.Data.SqlClient;
@@ -39,11 +40,18 @@ namespace RDIFramework.Test
         /// </summary>
         public override void FormOnLoad()
         {
-
+            InitData();
+            GetList();
         }
 
         private void InitData()
         {
+            DataTable productType = new ProductCategoryBLL().GetDataTable(CurrentDbType.MsSql, AppConfig.GetAppConfigInt("TestDemoProductCategoryCode", 5000));
+            DataRow all = productType.NewRow();
+            all["key"] = "0";
+            all["name"] = "全部";
+            productType.Rows.InsertAt(all, 0);
+            comboBoxExProductType.DataSource = productType;
             //产品类型
             comboBoxExProductType.ChangeSelectedIndex(comboBoxExProductType, "0");
         }
@@ -59,13 +67,71 @@ namespace RDIFramework.Test
             this.InitializeGrid(dt, totalcount);
         }
 
+        /// <summary>
+        /// 一页未删除的产品：名称包含查询文本，产品类型为所选（0 为全部）；pageSize 为 0 时取全部
+        /// </summary>
+        private DataTable GetTableData(out int totalcount, int pageSize, int pageIndex, string search)
+        {
+            DataTable dt = new DbHelper(CurrentDbType.MsSql).Fill(
+                "SELECT c.Name AS 类别, p.Id, p.ProductName, p.Standard, p.Price AS 售价, p.Stock AS 库存, p.ProductDesc AS 备注, p.DutyPersonId AS UserTo"
+                + " FROM ProductInfo p LEFT JOIN ProductCategory c ON c.Code = p.Category"
+                + " WHERE p.deleted = 0 AND COALESCE(p.ProductName, '') LIKE @search AND (@category = '0' OR p.Category = @category)"
+                + " ORDER BY p.ProductName",
+                new Dictionary<string, object> { { "search", "%" + search + "%" }, { "category", Convert.ToString(comboBoxExProductType.SelectedValue) } });
+            totalcount = dt.Rows.Count;
+            if (pageSize == 0)
+            {
+                return dt;
+            }
+            DataTable page = dt.Clone();
+            for (int i = (pageIndex - 1) * pageSize; i < Math.Min(totalcount, pageIndex * pageSize); i++)
+            {
+                page.ImportRow(dt.Rows[i]);
+            }
+            return page;
+        }
+
+        private void InitializeGrid(DataTable dt, int totalcount)
+        {
+            this._dgvshot.InitData(dt, new[] { "Id" }, true);
+            this.ShowPager(totalcount);
+        }
+
+        /// <summary>
+        /// 当前选中行
+        /// </summary>
+        private DataRow SelectedDataRow { get; set; }
+
+        private void dataGrid_SelectionChanged(object sender, EventArgs e)
+        {
+            DataRowView rowView = this._dgvshot.CurrentRow == null ? null : this._dgvshot.CurrentRow.DataBoundItem as DataRowView;
+            this.SelectedDataRow = rowView == null ? null : rowView.Row;
+        }
+
+        private void dataGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // 数值最多显示两位小数
+            if (e.Value is decimal || e.Value is double)
+            {
+                e.Value = string.Format("{0:0.##}", e.Value);
+                e.FormattingApplied = true;
+            }
+        }
+
+        private void dataGrid_DoubleClick(object sender, EventArgs e)
+        {
+            EditToolStripMenuItem_Click(sender, e);
+        }
+
         private void comboBoxExProductType_SelectedIndexChanged(object sender, EventArgs e)
         {
+            this.pageIndex = 1;
+            GetList();
         }
 
         private void NewToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmProductAdminForm frmProductAdminForm = new FrmProductAdminForm();
+            FrmProductEdit frmProductAdminForm = new FrmProductEdit();
             // This gives the dialog a reference to this form.
             frmProductAdminForm.FrmOperate = this;
             frmProductAdminForm.ShowDialog();
@@ -77,26 +143,33 @@ namespace RDIFramework.Test
             // dialog opens without them.
             if (this._dgvshot.SRLEnabled)
             {
-                if (dataGridViewY.SelectedRows.Count == 0)
+                if (_dgvshot.SelectedRows.Count == 0)
                 {
                     RDIMessageBox.DialogShow("请选择编辑行");
                     return;
                 }
                 // A read-only first selected cell is treated as the lack of an edit right.
-                if (dataGridViewY.SelectedCells[0].ReadOnly)
+                if (_dgvshot.SelectedCells[0].ReadOnly)
                 {
                     RDIMessageBox.DialogShow("对不起，你没有编辑的权限");
                     return;
                 }
             }
 
-            FrmProductAdminForm frmProductAdminForm = new FrmProductAdminForm();
+            if (this.SelectedDataRow == null)
+            {
+                RDIMessageBox.DialogShow("请选择编辑行");
+                return;
+            }
+
+            FrmProductEdit frmProductAdminForm = new FrmProductEdit(Convert.ToString(this.SelectedDataRow["Id"]));
             frmProductAdminForm.FrmOperate = this;
             frmProductAdminForm.ShowDialog();
         }
 
         public void OnFormClosedRefreash()
         {
+            GetList();
         }
 
         private void cMenuStripProduct_Opening(object sender, EventArgs e)
@@ -155,6 +228,7 @@ namespace RDIFramework.Test
         /// <param name="e"></param>
         private void checkInToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this._dataPermission.IsCheckIn = true;
         }
 
         /// <summary>
@@ -164,10 +238,16 @@ namespace RDIFramework.Test
         /// <param name="e"></param>
         private void checkOutToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this._dataPermission.IsCheckIn = false;
         }
 
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (this.SelectedDataRow != null)
+            {
+                new ProductInfoManager("ProductInfo").SetPrductDeleted(Convert.ToString(this.SelectedDataRow["Id"]));
+                GetList();
+            }
         }
 
         private void comboBoxExProductType_KeyPress(object sender, KeyPressEventArgs e)
@@ -181,6 +261,7 @@ namespace RDIFramework.Test
 
         private void btnQuery_Click(object sender, EventArgs e)
         {
+            this.pageIndex = 1;
             GetList();
         }
 
@@ -198,12 +279,12 @@ namespace RDIFramework.Test
 
                 try
                 {
-                    // Each rename throws if the column is missing. The exception is caught below
-                    // and its message is shown, so nothing is written.
-                    dataSource.Columns["fid"].ColumnName = "HidePkValue";
-                    dataSource.Columns["Fn"].ColumnName = "学生姓名";
-                    dataSource.Columns["MZhou"].ColumnName = "名字";
-                    dataSource.Columns["BNJi"].ColumnName = "班级";
+                    // The key column becomes HidePkValue and the product list's other English
+                    // columns get their Chinese headers.
+                    dataSource.Columns["Id"].ColumnName = "HidePkValue";
+                    dataSource.Columns["ProductName"].ColumnName = "产品名称";
+                    dataSource.Columns["Standard"].ColumnName = "规格";
+                    dataSource.Columns["UserTo"].ColumnName = "负责人";
 
                     // Excel column widths are given in units of 1/256 of a character, so 8 * 256 =
                     // 2048 is eight characters wide. The second entry is 0, which gives the second

@@ -17,6 +17,50 @@ namespace RDIFramework.Test
     /// </summary>
     public partial class FrmProductEdit : WinForm.Utilities.BaseForm
     {
+        #region 变量
+        /// <summary>
+        /// 产品主键，新增时为 null
+        /// </summary>
+        private string keyValue;
+
+        /// <summary>
+        /// 保存成功后为 true
+        /// </summary>
+        private bool isRefresh;
+
+        /// <summary>
+        /// 负责人，新增时为空
+        /// </summary>
+        private string dutyPersonId = string.Empty;
+
+        private readonly ProductCategoryBLL ProductCategoryBLL = new ProductCategoryBLL();
+
+        private readonly ProductInfoBLL ProductInfoBLL = new ProductInfoBLL();
+
+        private readonly BaseBLL BaseBLL = new BaseBLL();
+
+        private FrmProductAdmin frmOperate;
+
+        /// <summary>
+        /// 打开本窗体的列表窗体，保存成功后刷新
+        /// </summary>
+        public FrmProductAdmin FrmOperate
+        {
+            get { return this.frmOperate; }
+            set
+            {
+                this.frmOperate = value;
+                this.OnFormClosedRefreash += refresh =>
+                {
+                    if (refresh)
+                    {
+                        value.OnFormClosedRefreash();
+                    }
+                };
+            }
+        }
+        #endregion
+
         #region 窗体构造函数
         /// <summary>
         /// 构造函数
@@ -29,7 +73,7 @@ namespace RDIFramework.Test
         public FrmProductEdit(string productId)
         {
             InitializeComponent();
-            this.productId = productId;
+            this.keyValue = productId;
         }
         #endregion
 
@@ -45,6 +89,10 @@ namespace RDIFramework.Test
             InitializeGrid();
             InitializeControl();
             DgvUnit.InSertRow();
+            if (this.keyValue != null)
+            {
+                SetForm(false);
+            }
             // An empty dutyPersonId is treated as a new record. The creator defaults to the
             // current user, and the warehouse grid gets one blank entry row.
             if (this.dutyPersonId.Length == 0)
@@ -428,6 +476,13 @@ namespace RDIFramework.Test
             }
         }
 
+        /// <summary>
+        /// 文本框的自定义按钮，各文本框均不显示
+        /// </summary>
+        private void txtProductDesc_CustomButtonClick(object sender, EventArgs e)
+        {
+        }
+
         private void ProductManageEdit_FormClosed(object sender, EventArgs e)
         {
             // Closing the form hands control back to the main window.
@@ -499,6 +554,14 @@ namespace RDIFramework.Test
             this.label10 = new System.Windows.Forms.Label();
             this.groupPanel4 = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.fbiPictureBoxPhoto = new RDIFramework.Test.Common.FrameworkPictureBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.txtcreatorname = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.label5 = new System.Windows.Forms.Label();
+            this.txtCreatorUserName = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.label6 = new System.Windows.Forms.Label();
+            this.txtDutyPersonName = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.buttonXSave = new DevComponents.DotNetBar.ButtonX();
+            this.buttonXCancel = new DevComponents.DotNetBar.ButtonX();
             this.panel1.SuspendLayout();
             this.panelEx1.SuspendLayout();
             this.groupPanel1.SuspendLayout();
@@ -701,6 +764,60 @@ namespace RDIFramework.Test
             this.cmbCategory.Size = new System.Drawing.Size(274, 25);
             this.cmbCategory.TabIndex = 1;
             this.cmbCategory.ValueMember = "key";
+            this.cmbCategory.DisplayMember = "name";
+            // label3
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(330, 125);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(41, 17);
+            this.label3.TabIndex = 75;
+            this.label3.Text = "创建人";
+            // txtcreatorname
+            this.txtcreatorname.Location = new System.Drawing.Point(373, 120);
+            this.txtcreatorname.Name = "txtcreatorname";
+            this.txtcreatorname.ReadOnly = true;
+            this.txtcreatorname.Size = new System.Drawing.Size(80, 23);
+            this.txtcreatorname.TabIndex = 14;
+            // label5
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(458, 125);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(29, 17);
+            this.label5.TabIndex = 75;
+            this.label5.Text = "账号";
+            // txtCreatorUserName
+            this.txtCreatorUserName.Location = new System.Drawing.Point(490, 120);
+            this.txtCreatorUserName.Name = "txtCreatorUserName";
+            this.txtCreatorUserName.ReadOnly = true;
+            this.txtCreatorUserName.Size = new System.Drawing.Size(70, 23);
+            this.txtCreatorUserName.TabIndex = 15;
+            // label6
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(565, 125);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(41, 17);
+            this.label6.TabIndex = 75;
+            this.label6.Text = "负责人";
+            // txtDutyPersonName
+            this.txtDutyPersonName.Location = new System.Drawing.Point(610, 120);
+            this.txtDutyPersonName.Name = "txtDutyPersonName";
+            this.txtDutyPersonName.ReadOnly = true;
+            this.txtDutyPersonName.Size = new System.Drawing.Size(80, 23);
+            this.txtDutyPersonName.TabIndex = 16;
+            // buttonXSave
+            this.buttonXSave.Location = new System.Drawing.Point(677, 36);
+            this.buttonXSave.Name = "buttonXSave";
+            this.buttonXSave.Size = new System.Drawing.Size(75, 23);
+            this.buttonXSave.TabIndex = 78;
+            this.buttonXSave.Text = "保存";
+            this.buttonXSave.Click += new System.EventHandler(this.buttonXSave_Click);
+            // buttonXCancel
+            this.buttonXCancel.Location = new System.Drawing.Point(677, 64);
+            this.buttonXCancel.Name = "buttonXCancel";
+            this.buttonXCancel.Size = new System.Drawing.Size(75, 23);
+            this.buttonXCancel.TabIndex = 79;
+            this.buttonXCancel.Text = "取消";
+            this.buttonXCancel.Click += new System.EventHandler(this.buttonXCancel_Click);
             // panel1
             this.panel1.Controls.Add(this.panelEx1);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -735,6 +852,14 @@ namespace RDIFramework.Test
             this.groupPanel1.CaptionStyle.BorderRightWidth = 1;
             this.groupPanel1.CaptionStyle.BorderTopWidth = 1;
             this.groupPanel1.Controls.Add(this.chbIsImportant);
+            this.groupPanel1.Controls.Add(this.label3);
+            this.groupPanel1.Controls.Add(this.txtcreatorname);
+            this.groupPanel1.Controls.Add(this.label5);
+            this.groupPanel1.Controls.Add(this.txtCreatorUserName);
+            this.groupPanel1.Controls.Add(this.label6);
+            this.groupPanel1.Controls.Add(this.txtDutyPersonName);
+            this.groupPanel1.Controls.Add(this.buttonXSave);
+            this.groupPanel1.Controls.Add(this.buttonXCancel);
             this.groupPanel1.Controls.Add(this.txtUnitNum);
             this.groupPanel1.Controls.Add(this.txtCost);
             this.groupPanel1.Controls.Add(this.txtPrice);
@@ -1212,6 +1337,15 @@ namespace RDIFramework.Test
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel3;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel2;
         private DevComponents.DotNetBar.Controls.CheckBoxX chbIsImportant;
+        private System.Windows.Forms.Label label3;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtcreatorname;
+        private System.Windows.Forms.Label label5;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtCreatorUserName;
+        private System.Windows.Forms.Label label6;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtDutyPersonName;
+        private DevComponents.DotNetBar.ButtonX buttonXSave;
+        private DevComponents.DotNetBar.ButtonX buttonXCancel;
+        private System.ComponentModel.IContainer components = null;
         #endregion
     }
 }

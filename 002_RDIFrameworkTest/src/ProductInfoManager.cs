@@ -1,8 +1,12 @@
 #region
 
 using System;
+using System.Collections.Generic;
+using System.Data;
 using RDIFramework.BizLogic;
 using RDIFramework.Test;
+using RDIFramework.Test.BLL;
+using RDIFramework.Test.Common;
 using RDIFramework.Utilities;
 
 #endregion
@@ -43,24 +47,54 @@ namespace RDIFramework.Test
 
         public string Add(ProductInfoEntity productInfoEntity)
         {
-            return null;
+            return this.Add(productInfoEntity, true, true);
         }
 
+        /// <summary>
+        /// 新增：identity 时没有主键的实体由程序生成主键；returnId 时返回主键
+        /// </summary>
         public string Add(ProductInfoEntity productInfoEntity, bool identity, bool returnId)
         {
-            return null;
+            if (identity && string.IsNullOrEmpty(productInfoEntity.PKey))
+            {
+                productInfoEntity.PKey = CommonHelper.CreatePKey("Productno");
+            }
+            SQLBuilder sqlBuilder = new SQLBuilder(this.dbHelper);
+            sqlBuilder.Append("INSERT INTO " + this.tableName + "(");
+            this.AppendInsertValues(sqlBuilder, productInfoEntity);
+            sqlBuilder.ExecuteNonQuery();
+            return returnId ? productInfoEntity.PKey : null;
         }
 
         public int Update(ProductInfoEntity productInfoEntity, out string statusMessage)
         {
-            statusMessage = null;
+            SQLBuilder sqlBuilder = new SQLBuilder(this.dbHelper);
+            sqlBuilder.Append("UPDATE " + this.tableName + " SET ");
+            Dictionary<string, object> columns = new Dictionary<string, object>
+            {
+                { "productId", productInfoEntity.productId },
+                { "stockNumber", productInfoEntity.stockNumber },
+                { "status", productInfoEntity.status },
+                { "color", productInfoEntity.color },
+                { "remark", productInfoEntity.remark }
+            };
+            foreach (KeyValuePair<string, object> column in columns)
+            {
+                sqlBuilder.Append(column.Key + " = ");
+                sqlBuilder.AppendParameter(column.Key, column.Value, '\'', column.Key == "remark" ? ' ' : ',');
+            }
+            sqlBuilder.Append("WHERE Id = ");
+            sqlBuilder.AppendParameter("id", productInfoEntity.PKey, '\'', ' ');
+            int rows = sqlBuilder.ExecuteNonQuery();
+            statusMessage = rows > 0 ? "更新成功" : "记录不存在";
 
-            return 0;
+            return rows;
         }
 
         public ProductInfoEntity GetEntity(string id)
         {
-            return null;
+            DataTable dataTable = this.dbHelper.Fill("SELECT * FROM " + this.tableName + " WHERE Id = @id", new Dictionary<string, object> { { "id", id } });
+            return dataTable.Rows.Count == 0 ? null : BaseBLL.ToEntity<ProductInfoEntity>(dataTable.Rows[0]);
         }
 
         public string AddEntity(ProductInfoEntity productInfoEntity)
@@ -86,15 +120,15 @@ namespace RDIFramework.Test
             sqlBuilder.Append("createUserId,");
             sqlBuilder.Append("createBy) VALUES(");
 
-            sqlBuilder.AppendParameter("id", productInfoEntity.id, '\'', ',');
+            sqlBuilder.AppendParameter("id", productInfoEntity.PKey, '\'', ',');
             sqlBuilder.Append(QuoteValue(productInfoEntity.productId) + ",");
             sqlBuilder.Append(QuoteValue(productInfoEntity.stockNumber) + ",");
             sqlBuilder.Append(QuoteValue(productInfoEntity.status) + ",");
             sqlBuilder.Append(QuoteValue(productInfoEntity.color) + ",");
             sqlBuilder.Append(QuoteValue(productInfoEntity.remark) + ",");
             sqlBuilder.Append(QuoteValue(DateTime.Now) + ",");
-            sqlBuilder.Append(QuoteValue(this.UserInfo.userID) + ",");
-            sqlBuilder.Append(QuoteValue(this.UserInfo.realName));
+            sqlBuilder.Append(QuoteValue(this.UserInfo.UserId) + ",");
+            sqlBuilder.Append(QuoteValue(this.UserInfo.RealName));
             sqlBuilder.Append(");");
         }
 
