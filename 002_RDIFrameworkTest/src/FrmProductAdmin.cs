@@ -94,6 +94,8 @@ namespace RDIFramework.Test
         private void InitializeGrid(DataTable dt, int totalcount)
         {
             this._dgvshot.InitData(dt, new[] { "Id" }, true);
+            // Rebinding to an empty page may leave the selection without a SelectionChanged.
+            this.dataGrid_SelectionChanged(this._dgvshot, EventArgs.Empty);
             this.ShowPager(totalcount);
         }
 

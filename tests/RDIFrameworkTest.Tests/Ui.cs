@@ -67,7 +67,10 @@ namespace RDIFrameworkTest.Tests
                 {
                     Messages.Add((string)text.GetValue(modal));
                 }
-                (queue.Count > 0 ? queue.Dequeue() : Close)(modal);
+                Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : Close;
+                // Answered after the tick returns, so that the timer also answers the windows
+                // that this answer opens.
+                modal.BeginInvoke(answer, modal);
             };
             timer.Start();
             return timer;
