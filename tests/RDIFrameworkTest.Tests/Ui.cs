@@ -45,6 +45,12 @@ namespace RDIFrameworkTest.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        /// <summary>A control that the designer leaves without a name.</summary>
+        public static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
         /// <summary>
         /// Answers the modal windows that open, in turn; a message box is read into Messages and
         /// closed with its button. Past the answers given, every modal window is closed.
@@ -53,8 +59,8 @@ namespace RDIFrameworkTest.Tests
         {
             Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
             List<Form> answered = new List<Form>();
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
+            Answering answering = new Answering();
+            answering.Timer.Tick += (sender, e) =>
             {
                 Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible && !answered.Contains(form));
                 if (modal == null)
@@ -69,11 +75,38 @@ namespace RDIFrameworkTest.Tests
                 }
                 Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : Close;
                 // Answered after the tick returns, so that the timer also answers the windows
-                // that this answer opens.
-                modal.BeginInvoke(answer, modal);
+                // that this answer opens; a failed answer closes the window and fails the test.
+                modal.BeginInvoke((Action)(() =>
+                {
+                    try
+                    {
+                        answer(modal);
+                    }
+                    catch (Exception exception)
+                    {
+                        answering.Error = answering.Error ?? exception;
+                        modal.Close();
+                    }
+                }));
             };
-            timer.Start();
-            return timer;
+            answering.Timer.Start();
+            return answering;
+        }
+
+        private class Answering : IDisposable
+        {
+            public readonly Timer Timer = new Timer { Interval = 100 };
+
+            public Exception Error;
+
+            public void Dispose()
+            {
+                Timer.Dispose();
+                if (Error != null)
+                {
+                    throw new InvalidOperationException("An answer failed", Error);
+                }
+            }
         }
 
         public static void Close(Form form)
