@@ -60,6 +60,12 @@ namespace DevComponents.DotNetBar.Controls
 #pragma warning disable 67
         public event EventHandler CustomButtonClick;
 #pragma warning restore 67
+
+        /// <summary>Enter reaches the box's KeyPress handlers, not the form's accept button.</summary>
+        protected override bool IsInputKey(Keys keyData)
+        {
+            return keyData == Keys.Enter || base.IsInputKey(keyData);
+        }
     }
 
     public class CheckBoxX : CheckBox
