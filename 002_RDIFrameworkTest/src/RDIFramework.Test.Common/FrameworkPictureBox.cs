@@ -13,7 +13,7 @@ namespace RDIFramework.Test.Common
     public class FrameworkPictureBox : Panel
     {
         private readonly FlowLayoutPanel pictures = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
-        private readonly Button btnUpload = new Button { Text = "上传图片", Dock = DockStyle.Top };
+        private readonly Button btnUpload = new Button { Text = "上传图片", Dock = DockStyle.Top, Font = SystemFonts.DefaultFont };
 
         public FrameworkPictureBox()
         {
