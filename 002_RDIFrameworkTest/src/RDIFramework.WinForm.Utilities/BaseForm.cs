@@ -13,9 +13,9 @@ namespace RDIFramework.WinForm.Utilities
     public class BaseForm : Form
     {
         /// <summary>
-        /// 分页栏，列表窗体给它大小
+        /// 分页栏，列表显示后才显示
         /// </summary>
-        protected Panel _panelGridPage = new Panel { Dock = DockStyle.Bottom, Size = Size.Empty };
+        protected Panel _panelGridPage = new Panel { Dock = DockStyle.Bottom, Visible = false };
 
         /// <summary>
         /// 列表内容区，不显示
@@ -118,6 +118,7 @@ namespace RDIFramework.WinForm.Utilities
             this.lblPage.Text = string.Format("共 {0} 条  第 {1}/{2} 页", recordCount, this.pageIndex, pageCount);
             this.btnPrevious.Enabled = this.pageIndex > 1;
             this.btnNext.Enabled = this.pageIndex < pageCount;
+            this._panelGridPage.Visible = true;
         }
 
         protected override void OnLoad(EventArgs e)
