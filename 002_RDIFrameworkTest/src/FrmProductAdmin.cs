@@ -141,8 +141,8 @@ namespace RDIFramework.Test
 
         private void EditToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The row and permission checks run only when SRLEnabled is set. Otherwise the edit
-            // dialog opens without them.
+            // The row and permission checks below run only when SRLEnabled is set. Otherwise the
+            // edit dialog opens for the selected row without them.
             if (this._dgvshot.SRLEnabled)
             {
                 if (_dgvshot.SelectedRows.Count == 0)
