@@ -191,17 +191,22 @@ namespace RDIFramework.Test
                         if (this.ModuleButtons.Contains("Edit") || this.ModuleButtons.Contains("Delete"))
                         {
 
-                            // The row's owner keeps the edit and delete items as they are. Other
-                            // users lose both items unless the data permission reports IsCheckIn.
+                            // The row's owner gets the edit and delete items back, even if an
+                            // earlier opening hid them. Other users get them only while the data
+                            // permission reports IsCheckIn.
                             if (RDIFrameworkUtils.CurrentUserInfo.UserId == userTo)
                             { 
-                                
+                                deleteToolStripMenuItem.Visible = editToolStripMenuItem.Visible = true;
                             }
                             else
                             {
                                 if (!this._dataPermission.IsCheckIn)
                                 {
                                     deleteToolStripMenuItem.Visible = editToolStripMenuItem.Visible = false;
+                                }
+                                else
+                                {
+                                    deleteToolStripMenuItem.Visible = editToolStripMenuItem.Visible = true;
                                 }
                             }
                         }

@@ -150,12 +150,20 @@ namespace RDIFrameworkTest.Tests
 
                 Menu(form, "checkOutToolStripMenuItem");
                 Assert.Equal(new[] { false, false }, open());
+                Menu(form, "checkInToolStripMenuItem");
+                Assert.Equal(new[] { true, true }, open());
 
                 ERPUserManager.SignIn("admin");
                 Assert.Equal(new[] { true, true }, open());
 
                 Search(form, "不存在");
                 Assert.Equal(new[] { false, false }, open());
+
+                // Items hidden with no row come back for the owner's own row.
+                ERPUserManager.SignIn("clerk");
+                Search(form, "");
+                Select(form, "饼干");
+                Assert.Equal(new[] { true, true }, open());
             }
         }
 
