@@ -244,7 +244,7 @@ namespace RDIFramework.Test
                     this.txtProductDesc.Text = pinfoEntity.ProductDesc;
                     this.txtStandard.Text = pinfoEntity.Standard;
                     this.txtCreatorUserName.Text = pinfoEntity.CreatorUserName;
-                    this.dutyPersonId = pinfoEntity.DutyPersonId;
+                    this.dutyPersonId = pinfoEntity.DutyPersonId ?? string.Empty;
                     this.txtDutyPersonName.Text = pinfoEntity.DutyPersonName;
                     this.txtcreatorname.Text = pinfoEntity.CreatorUserName;
                     // Only the value 1 checks the box. Null and every other value leave it

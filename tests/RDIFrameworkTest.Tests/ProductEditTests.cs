@@ -141,6 +141,16 @@ namespace RDIFrameworkTest.Tests
             Assert.Equal(7.5m, bll.GetEntity<ProductInfoEntity>(stored.PKey, CurrentDbType.MsSql).Price);
             Assert.Equal(2, bll.GetList<ProductLocateEntity>(stored.PKey, CurrentDbType.MsSql).Count);
             Assert.Equal(24m, bll.GetList<ProductUnitEntity>(stored.PKey, CurrentDbType.MsSql).Single().Num);
+
+            // A stored product with no responsible person opens too.
+            new ProductInfoBLL().Edit(CurrentDbType.MsSql, new ProductInfoEntity { ProductName = "茶叶", Category = "20" }, null);
+            string productName = null;
+            Open("茶叶", dialog =>
+            {
+                productName = Ui.Find<TextBox>(dialog, "txtProductName").Text;
+                Click(dialog, "buttonXCancel");
+            });
+            Assert.Equal("茶叶", productName);
         }
 
         [Fact]
