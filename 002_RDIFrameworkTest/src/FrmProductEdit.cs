@@ -143,8 +143,8 @@ namespace RDIFramework.Test
         /// </summary>
         private ProductInfoEntity GetEntity()
         {
-            // This returns null if loading fails before the entity is assigned. Callers
-            // dereference the result.
+            // A loading failure is rethrown through ExceptionEx.Throw, and a key with no record
+            // gives a new empty entity, so callers never receive null.
             ProductInfoEntity pinfoEntity = null;
             try
             {
