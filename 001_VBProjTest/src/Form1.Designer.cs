@@ -8,7 +8,7 @@ namespace VBProjTest {
         //不要使用代码编辑器修改它。
         [global::System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent() {
-            System.ComponentModel.ComponentResourceManager componentresourcemanager = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.ToolStrip1 = new System.Windows.Forms.ToolStrip();
             this.btnAdd = new System.Windows.Forms.ToolStripButton();
             this.btnEdit = new System.Windows.Forms.ToolStripButton();
@@ -31,7 +31,7 @@ namespace VBProjTest {
             // 
             // btnAdd
             // 
-            this.btnAdd.Image = (System.Drawing.Image)componentresourcemanager.GetObject("btnAdd.Image");
+            this.btnAdd.Image = (System.Drawing.Image)resources.GetObject("btnAdd.Image");
             this.btnAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(52, 22);
@@ -39,7 +39,7 @@ namespace VBProjTest {
             // 
             // btnEdit
             // 
-            this.btnEdit.Image = (System.Drawing.Image)componentresourcemanager.GetObject("btnEdit.Image");
+            this.btnEdit.Image = (System.Drawing.Image)resources.GetObject("btnEdit.Image");
             this.btnEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnEdit.Name = "btnEdit";
             this.btnEdit.Size = new System.Drawing.Size(52, 22);
@@ -47,7 +47,7 @@ namespace VBProjTest {
             // 
             // btnDelete
             // 
-            this.btnDelete.Image = (System.Drawing.Image)componentresourcemanager.GetObject("btnDelete.Image");
+            this.btnDelete.Image = (System.Drawing.Image)resources.GetObject("btnDelete.Image");
             this.btnDelete.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(52, 22);
@@ -55,7 +55,7 @@ namespace VBProjTest {
             // 
             // btnDisannul
             // 
-            this.btnDisannul.Image = (System.Drawing.Image)componentresourcemanager.GetObject("btnDisannul.Image");
+            this.btnDisannul.Image = (System.Drawing.Image)resources.GetObject("btnDisannul.Image");
             this.btnDisannul.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnDisannul.Name = "btnDisannul";
             this.btnDisannul.Size = new System.Drawing.Size(52, 22);
@@ -68,7 +68,7 @@ namespace VBProjTest {
             // 
             // btnFind
             // 
-            this.btnFind.Image = (System.Drawing.Image)componentresourcemanager.GetObject("btnFind.Image");
+            this.btnFind.Image = (System.Drawing.Image)resources.GetObject("btnFind.Image");
             this.btnFind.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.btnFind.Name = "btnFind";
             this.btnFind.Size = new System.Drawing.Size(52, 22);

@@ -133,10 +133,10 @@ namespace RDIFramework.Test
 
         private void NewToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmProductEdit frmProductAdminForm = new FrmProductEdit();
+            FrmProductEdit frmProductEdit = new FrmProductEdit();
             // This gives the dialog a reference to this form.
-            frmProductAdminForm.FrmOperate = this;
-            frmProductAdminForm.ShowDialog();
+            frmProductEdit.FrmOperate = this;
+            frmProductEdit.ShowDialog();
         }
 
         private void EditToolStripMenuItem_Click(object sender, EventArgs e)
@@ -164,9 +164,9 @@ namespace RDIFramework.Test
                 return;
             }
 
-            FrmProductEdit frmProductAdminForm = new FrmProductEdit(Convert.ToString(this.SelectedDataRow["Id"]));
-            frmProductAdminForm.FrmOperate = this;
-            frmProductAdminForm.ShowDialog();
+            FrmProductEdit frmProductEdit = new FrmProductEdit(Convert.ToString(this.SelectedDataRow["Id"]));
+            frmProductEdit.FrmOperate = this;
+            frmProductEdit.ShowDialog();
         }
 
         public void OnFormClosedRefreash()

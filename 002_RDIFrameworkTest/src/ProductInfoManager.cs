@@ -104,8 +104,8 @@ namespace RDIFramework.Test
 
         public int UpdateEntity(ProductInfoEntity productInfoEntity)
         {
-            string text;
-            return this.Update(productInfoEntity, out text);
+            string statusMessage;
+            return this.Update(productInfoEntity, out statusMessage);
         }
 
         private void AppendInsertValues(SQLBuilder sqlBuilder, ProductInfoEntity productInfoEntity)
@@ -140,31 +140,31 @@ namespace RDIFramework.Test
 
         public int DeleteProduct(string id)
         {
-            SQLBuilder sQLBuilder = new SQLBuilder(this.dbHelper);
-            sQLBuilder.Append("DELETE ");
-            sQLBuilder.Append(this.tableName);
-            sQLBuilder.Append(" WHERE id IN");
-            return this.dbHelper.ExecuteNonQuery(sQLBuilder.ToSqlString(id));
+            SQLBuilder sqlBuilder = new SQLBuilder(this.dbHelper);
+            sqlBuilder.Append("DELETE ");
+            sqlBuilder.Append(this.tableName);
+            sqlBuilder.Append(" WHERE id IN");
+            return this.dbHelper.ExecuteNonQuery(sqlBuilder.ToSqlString(id));
         }
 
         public int SetPrductDeleted(string id)
         {
-            SQLBuilder sQLBuilder = new SQLBuilder(this.dbHelper);
-            sQLBuilder.Append("UPDATE ");
-            sQLBuilder.Append(this.tableName);
-            sQLBuilder.Append(" SET deleted = 1");
-            sQLBuilder.Append(" WHERE id IN");
-            return this.dbHelper.ExecuteNonQuery(sQLBuilder.ToSqlString(id));
+            SQLBuilder sqlBuilder = new SQLBuilder(this.dbHelper);
+            sqlBuilder.Append("UPDATE ");
+            sqlBuilder.Append(this.tableName);
+            sqlBuilder.Append(" SET deleted = 1");
+            sqlBuilder.Append(" WHERE id IN");
+            return this.dbHelper.ExecuteNonQuery(sqlBuilder.ToSqlString(id));
         }
 
         public int SetProductDisannul(string id)
         {
-            SQLBuilder sQLBuilder = new SQLBuilder(this.dbHelper);
-            sQLBuilder.Append("UPDATE ");
-            sQLBuilder.Append(this.tableName);
-            sQLBuilder.Append(" SET enabled = 0");
-            sQLBuilder.Append(" WHERE id IN");
-            return this.dbHelper.ExecuteNonQuery(sQLBuilder.ToSqlString(id));
+            SQLBuilder sqlBuilder = new SQLBuilder(this.dbHelper);
+            sqlBuilder.Append("UPDATE ");
+            sqlBuilder.Append(this.tableName);
+            sqlBuilder.Append(" SET enabled = 0");
+            sqlBuilder.Append(" WHERE id IN");
+            return this.dbHelper.ExecuteNonQuery(sqlBuilder.ToSqlString(id));
         }
     }
 }
