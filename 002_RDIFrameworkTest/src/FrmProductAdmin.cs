@@ -259,8 +259,7 @@ namespace RDIFramework.Test
 
         private void comboBoxExProductType_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Key code 13 is Enter.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 this.SetControlState();
             } 

@@ -437,8 +437,8 @@ namespace RDIFramework.Test
         /// </summary>
         private void OnKeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only Enter (character 13) moves focus. All other keys are left to the control.
-            if (e.KeyChar != 13 || sender == null)
+            // Only Enter moves focus. All other keys are left to the control.
+            if (e.KeyChar != (char)Keys.Enter || sender == null)
             {
                 return;
             }
