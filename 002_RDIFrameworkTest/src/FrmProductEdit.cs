@@ -249,7 +249,7 @@ namespace RDIFramework.Test
                     this.txtcreatorname.Text = pinfoEntity.CreatorUserName;
                     // Only the value 1 checks the box. Null and every other value leave it
                     // unchecked.
-                    this.chbIsImportant.Checked = pinfoEntity.IsImportant == null ? false : (int)pinfoEntity.IsImportant == 1 ? true : false;
+                    this.chbIsImportant.Checked = pinfoEntity.IsImportant == 1;
                 }
                 else // 设置默认信息
                 {
@@ -334,12 +334,12 @@ namespace RDIFramework.Test
                 productEntity.Stock = decimal.Parse(this.txtStock.Text.Trim());
                 productEntity.ProductDesc = this.txtProductDesc.Text;
                 productEntity.Standard = this.txtStandard.Text;
-                productEntity.CreatorUserName = ERPUserManager.CurrentUser.Account; ;
+                productEntity.CreatorUserName = ERPUserManager.CurrentUser.Account;
                 productEntity.CreateTime = DateTime.Now;
 
                 // IsImportant is stored as 1 or 0. SetForm reads back only 1 as checked, so the
                 // two must stay in step.
-                productEntity.IsImportant = this.chbIsImportant.Checked ? Int32.Parse("1") : Int32.Parse("0");
+                productEntity.IsImportant = this.chbIsImportant.Checked ? 1 : 0;
 
                 productEntity.RecipeCategoryList = DgvLoate.GetobjectList<ProductLocateEntity>();
 
