@@ -153,13 +153,13 @@ namespace RDIFramework.Test
                 // Warehouse and unit rows are loaded by the same keyValue as the product itself.
                 if (DgvLoate != null)
                 {
-                    ProductLocateBLL cateBll = new ProductLocateBLL();
-                    pinfoEntity.RecipeCategoryList = cateBll.GetList<ProductLocateEntity>(this.keyValue, CurrentDbType.MsSql);
+                    ProductLocateBLL locateBll = new ProductLocateBLL();
+                    pinfoEntity.ProductLocateList = locateBll.GetList<ProductLocateEntity>(this.keyValue, CurrentDbType.MsSql);
                 }
                 if (this.DgvUnit != null)
                 {
                     ProductUnitBLL unitBll = new ProductUnitBLL();
-                    pinfoEntity.RecipeCategoryUnitList = unitBll.GetList<ProductUnitEntity>(this.keyValue, CurrentDbType.MsSql);
+                    pinfoEntity.ProductUnitList = unitBll.GetList<ProductUnitEntity>(this.keyValue, CurrentDbType.MsSql);
                 }
             }
             catch (Exception ex)
@@ -195,11 +195,11 @@ namespace RDIFramework.Test
                 #region 单位列表
                 if (this.DgvUnit != null)
                 {
-                    if (pinfoEntity.RecipeCategoryUnitList.Count > 0)
+                    if (pinfoEntity.ProductUnitList.Count > 0)
                     {
                         // Each stored row is written into the current entry row, and a new blank
                         // row is then appended. A blank row therefore always follows the data.
-                        foreach (ProductUnitEntity item in pinfoEntity.RecipeCategoryUnitList)
+                        foreach (ProductUnitEntity item in pinfoEntity.ProductUnitList)
                         {
                             this.DgvUnit.SetObject(item);
                             this.DgvUnit.InSertRow();
@@ -214,10 +214,10 @@ namespace RDIFramework.Test
                 if (this.DgvLoate != null)
                 {
 
-                    if (pinfoEntity.RecipeCategoryList.Count > 0)
+                    if (pinfoEntity.ProductLocateList.Count > 0)
                     {
 
-                        foreach (ProductLocateEntity item in pinfoEntity.RecipeCategoryList)
+                        foreach (ProductLocateEntity item in pinfoEntity.ProductLocateList)
                         {
                             this.DgvLoate.SetObject(item);
                             this.DgvLoate.InSertRow();
@@ -341,14 +341,14 @@ namespace RDIFramework.Test
                 // two must stay in step.
                 productEntity.IsImportant = this.chbIsImportant.Checked ? 1 : 0;
 
-                productEntity.RecipeCategoryList = DgvLoate.GetobjectList<ProductLocateEntity>();
+                productEntity.ProductLocateList = DgvLoate.GetobjectList<ProductLocateEntity>();
 
                 // The responsible person is always set to the current user on save, even if a
                 // different value was loaded into dutyPersonId.
                 this.dutyPersonId = ERPUserManager.CurrentUser.UserId;
                 productEntity.DutyPersonId = this.dutyPersonId;
 
-                productEntity.RecipeCategoryUnitList = DgvUnit.GetobjectList<ProductUnitEntity>();
+                productEntity.ProductUnitList = DgvUnit.GetobjectList<ProductUnitEntity>();
 
                 // The photo path is replaced only when a new file was uploaded. Otherwise the
                 // stored Zoom value stays as it was.

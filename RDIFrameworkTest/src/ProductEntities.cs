@@ -65,12 +65,12 @@ namespace RDIFramework.Test
         /// <summary>
         /// 仓库
         /// </summary>
-        public List<ProductLocateEntity> RecipeCategoryList { get; set; }
+        public List<ProductLocateEntity> ProductLocateList { get; set; }
 
         /// <summary>
         /// 单位
         /// </summary>
-        public List<ProductUnitEntity> RecipeCategoryUnitList { get; set; }
+        public List<ProductUnitEntity> ProductUnitList { get; set; }
 
         /// <summary>
         /// 打印标签

@@ -18,12 +18,12 @@ namespace RDIFrameworkTest.Tests
                 ProductName = "绿茶",
                 Category = "20",
                 Price = 3.5m,
-                RecipeCategoryList = new List<ProductLocateEntity>
+                ProductLocateList = new List<ProductLocateEntity>
                 {
                     new ProductLocateEntity { WarehouseID = "W1", State = 1 },
                     new ProductLocateEntity { WarehouseID = "W2", Remark = "备用" }
                 },
-                RecipeCategoryUnitList = new List<ProductUnitEntity> { new ProductUnitEntity { UnitName = "瓶", Num = 1 } },
+                ProductUnitList = new List<ProductUnitEntity> { new ProductUnitEntity { UnitName = "瓶", Num = 1 } },
                 ProductLabelList = new List<ProductLabelEntity> { new ProductLabelEntity { PKey = "L1", PrintCount = 0 } }
             };
         }
@@ -50,8 +50,8 @@ namespace RDIFrameworkTest.Tests
             Assert.Equal(key, new DbHelper(CurrentDbType.MsSql).Fill("SELECT FkProductId FROM ProductLabel").Rows[0][0]);
 
             stored.Price = 4m;
-            stored.RecipeCategoryList = bll.GetList<ProductLocateEntity>(key, CurrentDbType.MsSql);
-            stored.RecipeCategoryUnitList = bll.GetList<ProductUnitEntity>(key, CurrentDbType.MsSql);
+            stored.ProductLocateList = bll.GetList<ProductLocateEntity>(key, CurrentDbType.MsSql);
+            stored.ProductUnitList = bll.GetList<ProductUnitEntity>(key, CurrentDbType.MsSql);
             Assert.True(new ProductInfoBLL().Edit(CurrentDbType.MsSql, stored, key));
 
             Assert.Equal(4m, bll.GetEntity<ProductInfoEntity>(key, CurrentDbType.MsSql).Price);

@@ -122,8 +122,8 @@ namespace RDIFrameworkTest.Tests
             {
                 ProductName = "咖啡", Category = "20", UnitNum = "罐", Cost = 4, Price = 6, Stock = 30, Standard = "250ml", ProductDesc = "进口",
                 CreatorUserName = "admin", DutyPersonId = "U0000", DutyPersonName = "管理员", IsImportant = 1,
-                RecipeCategoryList = new List<ProductLocateEntity> { new ProductLocateEntity { WarehouseID = "W1" }, new ProductLocateEntity { WarehouseID = "W2" } },
-                RecipeCategoryUnitList = new List<ProductUnitEntity> { new ProductUnitEntity { UnitName = "箱", Num = 24 } }
+                ProductLocateList = new List<ProductLocateEntity> { new ProductLocateEntity { WarehouseID = "W1" }, new ProductLocateEntity { WarehouseID = "W2" } },
+                ProductUnitList = new List<ProductUnitEntity> { new ProductUnitEntity { UnitName = "箱", Num = 24 } }
             };
             new ProductInfoBLL().Edit(CurrentDbType.MsSql, stored, null);
             string[] shown = null;

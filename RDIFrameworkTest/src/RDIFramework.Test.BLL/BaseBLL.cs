@@ -128,12 +128,12 @@ namespace RDIFramework.Test.BLL
                     dbHelper.ExecuteNonQuery("DELETE FROM ProductLocate WHERE FkProductId = @FkProductId", parameters);
                     dbHelper.ExecuteNonQuery("DELETE FROM ProductUnit WHERE FkProductId = @FkProductId", parameters);
                 }
-                foreach (ProductLocateEntity locate in entity.RecipeCategoryList ?? new List<ProductLocateEntity>())
+                foreach (ProductLocateEntity locate in entity.ProductLocateList ?? new List<ProductLocateEntity>())
                 {
                     locate.FkProductId = entity.PKey;
                     Insert(dbHelper, locate);
                 }
-                foreach (ProductUnitEntity unit in entity.RecipeCategoryUnitList ?? new List<ProductUnitEntity>())
+                foreach (ProductUnitEntity unit in entity.ProductUnitList ?? new List<ProductUnitEntity>())
                 {
                     unit.FkProductId = entity.PKey;
                     Insert(dbHelper, unit);
